@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.InputSystem;
+
+public class Jump : MonoBehaviour
+{
+    public void OnJump(InputAction.CallbackContext context)
+    {
+
+        // Only the performed phase triggers a jump; started and canceled callbacks from the same
+        // press are ignored.
+        if(context.performed) {
+            JumpUp();
+        }
+        
+    }
+
+    public void JumpUp() {
+
+    }
+
+}
