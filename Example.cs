@@ -1,4 +1,4 @@
-// Plays the engine's part: sets up the scripts as a scene would, hands them input, runs a frame.
+// Plays the engine: runs the scripts.
 using System;
 using UnityEngine;
 using UnityEngine.InputSystem;
@@ -22,7 +22,10 @@ class Example
         movement.Died();
         Console.WriteLine($"y {movement.body.velocity.y}, enabled {movement.enabled}");
         dialogue.Next(default);
-        dialogue.Next(press);
-        Console.WriteLine(dialogue.text.text);
+        for (int i = 0; i < 3; i++)
+        {
+            dialogue.Next(press);
+            Console.WriteLine(dialogue.text.text);
+        }
     }
 }
